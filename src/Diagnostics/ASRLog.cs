@@ -193,7 +193,7 @@ namespace Com.Velvivel.Lib.Diagnostics {
 				// The throwable's own handle is passed without creating a new reference. The
 				// KeepAlive in the finally block is what stops the throwable from being collected
 				// during the call.
-				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				__args [3] = new JniArgumentValue (native_format);
 				__args [4] = new JniArgumentValue (native_args);
 				_members.StaticMethods.InvokeVoidMethod ("d.(Ljava/lang/String;ILjava/lang/Throwable;Ljava/lang/String;[Ljava/lang/Object;)V", __args);
@@ -270,7 +270,7 @@ namespace Com.Velvivel.Lib.Diagnostics {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (native_tag);
-				__args [1] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [1] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				__args [2] = new JniArgumentValue (native_format);
 				__args [3] = new JniArgumentValue (native_args);
 				_members.StaticMethods.InvokeVoidMethod ("e.(Ljava/lang/String;Ljava/lang/Throwable;Ljava/lang/String;[Ljava/lang/Object;)V", __args);
@@ -350,7 +350,7 @@ namespace Com.Velvivel.Lib.Diagnostics {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
 				__args [0] = new JniArgumentValue (native_tag);
 				__args [1] = new JniArgumentValue (level);
-				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				__args [3] = new JniArgumentValue (native_format);
 				__args [4] = new JniArgumentValue (native_args);
 				_members.StaticMethods.InvokeVoidMethod ("i.(Ljava/lang/String;ILjava/lang/Throwable;Ljava/lang/String;[Ljava/lang/Object;)V", __args);
@@ -456,7 +456,7 @@ namespace Com.Velvivel.Lib.Diagnostics {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
 				__args [0] = new JniArgumentValue (native_tag);
 				__args [1] = new JniArgumentValue (level);
-				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				__args [2] = new JniArgumentValue ((tr == null) ? IntPtr.Zero : tr.Handle);
 				__args [3] = new JniArgumentValue (native_format);
 				__args [4] = new JniArgumentValue (native_args);
 				_members.StaticMethods.InvokeVoidMethod ("w.(Ljava/lang/String;ILjava/lang/Throwable;Ljava/lang/String;[Ljava/lang/Object;)V", __args);

@@ -91,7 +91,7 @@ namespace Com.Velvivel.Lib.Device.Type {
 		{
 		}
 
-		public int State {
+		public unsafe int State {
 			[Register ("getState", "()I", "")]
 			get {
 				// Dispatches on the Java object itself, so a constant that overrides getState

@@ -374,7 +374,7 @@ namespace Com.Velvivel.Lib.Rfid.Defines
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velvivel.lib.rfid.defines']/class[@name='Define_MAC_CMD']/constructor[@name='Define_MAC_CMD' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public Define_MAC_CMD () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Define_MAC_CMD () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This is the JNI signature of the no-argument Java constructor. It must match the
 			// "()V" in the Register attribute above, or the constructor lookup fails at run time.

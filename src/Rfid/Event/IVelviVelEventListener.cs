@@ -9,8 +9,8 @@ using Com.Velvivel.Lib.Rfid.Type;
 
 namespace Com.Velvivel.Lib.Rfid.Event {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.velvivel.lib.rfid.event']/interface[@name='VelviVelEventListener']"
-	[Register ("com/velvivel/lib/rfid/event/VelviVelEventListener", DoNotGenerateAcw=true)]
-	public partial interface IVelviVelEventListener : IJavaObject {
+	[Register ("com/velvivel/lib/rfid/event/VelviVelEventListener", "", "Com.Velvivel.Lib.Rfid.Event.IVelviVelEventListenerInvoker")]
+	public partial interface IVelviVelEventListener : IJavaObject, IDisposable, IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.event']/interface[@name='VelviVelEventListener']/method[@name='onAccessResult' and count(parameter)=8 and parameter[1][@type='com.velvivel.lib.VelviVel'] and parameter[2][@type='com.velvivel.lib.rfid.type.ResultCode'] and parameter[3][@type='com.velvivel.lib.rfid.type.ActionState'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='float'] and parameter[7][@type='float'] and parameter[8][@type='float']]"
 		[Register ("onAccessResult", "(Lcom/velvivel/lib/VelviVel;Lcom/velvivel/lib/rfid/type/ResultCode;Lcom/velvivel/lib/rfid/type/ActionState;Ljava/lang/String;Ljava/lang/String;FFF)V", "GetOnAccessResult_Lcom_velvivel_lib_VelviVel_Lcom_velvivel_lib_rfid_type_ResultCode_Lcom_velvivel_lib_rfid_type_ActionState_Ljava_lang_String_Ljava_lang_String_FFFHandler:Com.Velvivel.Lib.Rfid.Event.IVelviVelEventListenerInvoker, LormeVio")]
 		void OnAccessResult (VelviVel p0, Com.Velvivel.Lib.Rfid.Type.ResultCode? p1, Com.Velvivel.Lib.Rfid.Type.ActionState? p2, string? p3, string? p4, float p5, float p6, float p7);

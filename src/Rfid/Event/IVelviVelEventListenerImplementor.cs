@@ -34,7 +34,7 @@ namespace Com.Velvivel.Lib.Rfid.Event {
 		/// Null means nobody is listening.
 		/// </summary>
 		public global::System.EventHandler<global::Com.Velvivel.Lib.Rfid.Event.AccessResultEventArgs> OnAccessResultHandler;
-		public void OnAccessResult (global::Com.Velvivel.Lib.Rfid.VelviVel p0, global::Com.Velvivel.Lib.Rfid.Type.ResultCode p1, global::Com.Velvivel.Lib.Rfid.Type.ActionState p2, string p3, string p4, float p5, float p6, float p7)
+		public void OnAccessResult (global::Com.Velvivel.Lib.VelviVel p0, global::Com.Velvivel.Lib.Rfid.Type.ResultCode p1, global::Com.Velvivel.Lib.Rfid.Type.ActionState p2, string p3, string p4, float p5, float p6, float p7)
 		{
 			// The delegate is copied to a local first, so a handler removed on another thread
 			// between the null check and the call cannot cause a NullReferenceException.
@@ -49,7 +49,7 @@ namespace Com.Velvivel.Lib.Rfid.Event {
 		/// Follows the same copy-then-invoke pattern as OnAccessResult.
 		/// </summary>
 		public global::System.EventHandler<global::Com.Velvivel.Lib.Rfid.Event.ActionChangedEventArgs> OnActionChangedHandler;
-		public void OnActionChanged (global::Com.Velvivel.Lib.Rfid.VelviVel p0, global::Com.Velvivel.Lib.Rfid.Type.ActionState p1)
+		public void OnActionChanged (global::Com.Velvivel.Lib.VelviVel p0, global::Com.Velvivel.Lib.Rfid.Type.ActionState p1)
 		{
 			var __h = OnActionChangedHandler;
 			if (__h != null)
@@ -60,7 +60,7 @@ namespace Com.Velvivel.Lib.Rfid.Event {
 		/// Follows the same copy-then-invoke pattern as OnAccessResult.
 		/// </summary>
 		public global::System.EventHandler<global::Com.Velvivel.Lib.Rfid.Event.CommandCompleteEventArgs> OnCommandCompleteHandler;
-		public void OnCommandComplete (global::Com.Velvivel.Lib.Rfid.VelviVel p0, global::Com.Velvivel.Lib.Rfid.Type.CommandType p1)
+		public void OnCommandComplete (global::Com.Velvivel.Lib.VelviVel p0, global::Com.Velvivel.Lib.Rfid.Type.CommandType p1)
 		{
 			var __h = OnCommandCompleteHandler;
 			if (__h != null)
@@ -71,7 +71,7 @@ namespace Com.Velvivel.Lib.Rfid.Event {
 		/// Follows the same copy-then-invoke pattern as OnAccessResult.
 		/// </summary>
 		public global::System.EventHandler<global::Com.Velvivel.Lib.Rfid.Event.ExceptionOccurredEventArgs> OnExceptionOccurredHandler;
-		public void OnExceptionOccurred (global::Com.Velvivel.Lib.Rfid.VelviVel p0, int p1)
+		public void OnExceptionOccurred (global::Com.Velvivel.Lib.VelviVel p0, int p1)
 		{
 			var __h = OnExceptionOccurredHandler;
 			if (__h != null)
@@ -82,7 +82,7 @@ namespace Com.Velvivel.Lib.Rfid.Event {
 		/// Follows the same copy-then-invoke pattern as OnAccessResult.
 		/// </summary>
 		public global::System.EventHandler<global::Com.Velvivel.Lib.Rfid.Event.KeyEventEventArgs> OnKeyEventHandler;
-		public void OnKeyEvent (global::Com.Velvivel.Lib.Rfid.VelviVel p0, global::Com.Velvivel.Lib.Device.Type.KeyType p1, global::Com.Velvivel.Lib.Device.Type.KeyState p2)
+		public void OnKeyEvent (global::Com.Velvivel.Lib.VelviVel p0, global::Com.Velvivel.Lib.Device.Type.KeyType p1, global::Com.Velvivel.Lib.Device.Type.KeyState p2)
 		{
 			var __h = OnKeyEventHandler;
 			if (__h != null)
@@ -93,7 +93,7 @@ namespace Com.Velvivel.Lib.Rfid.Event {
 		/// Follows the same copy-then-invoke pattern as OnAccessResult.
 		/// </summary>
 		public global::System.EventHandler<global::Com.Velvivel.Lib.Rfid.Event.ReadBarcodeEventArgs> OnReadBarcodeHandler;
-		public void OnReadBarcode (global::Com.Velvivel.Lib.Rfid.VelviVel p0, global::Com.Velvivel.Lib.Barcode.BarcodeType p1, string p2, string p3)
+		public void OnReadBarcode (global::Com.Velvivel.Lib.VelviVel p0, global::Com.Velvivel.Lib.Barcode.BarcodeType p1, string p2, string p3)
 		{
 			var __h = OnReadBarcodeHandler;
 			if (__h != null)
@@ -104,7 +104,7 @@ namespace Com.Velvivel.Lib.Rfid.Event {
 		/// Follows the same copy-then-invoke pattern as OnAccessResult.
 		/// </summary>
 		public global::System.EventHandler<global::Com.Velvivel.Lib.Rfid.Event.ReadTagEventArgs> OnReadTagHandler;
-		public void OnReadTag (global::Com.Velvivel.Lib.Rfid.VelviVel p0, global::Com.Velvivel.Lib.Rfid.Type.ActionState p1, string p2, float p3, float p4, float p5)
+		public void OnReadTag (global::Com.Velvivel.Lib.VelviVel p0, global::Com.Velvivel.Lib.Rfid.Type.ActionState p1, string p2, float p3, float p4, float p5)
 		{
 			var __h = OnReadTagHandler;
 			if (__h != null)
@@ -116,7 +116,7 @@ namespace Com.Velvivel.Lib.Rfid.Event {
 		/// reference, so handlers share the same instance.
 		/// </summary>
 		public global::System.EventHandler<global::Com.Velvivel.Lib.Rfid.Event.ReadTagWithRFMEventArgs> OnReadTagWithRFMHandler;
-		public void OnReadTagWithRFM (global::Com.Velvivel.Lib.Rfid.VelviVel p0, global::Com.Velvivel.Lib.Rfid.Type.ActionState p1, string p2, float p3, float p4, float p5, string [] p6)
+		public void OnReadTagWithRFM (global::Com.Velvivel.Lib.VelviVel p0, global::Com.Velvivel.Lib.Rfid.Type.ActionState p1, string p2, float p3, float p4, float p5, string [] p6)
 		{
 			var __h = OnReadTagWithRFMHandler;
 			if (__h != null)
@@ -127,7 +127,7 @@ namespace Com.Velvivel.Lib.Rfid.Event {
 		/// Follows the same copy-then-invoke pattern as OnAccessResult.
 		/// </summary>
 		public global::System.EventHandler<global::Com.Velvivel.Lib.Rfid.Event.StateChangedEventArgs> OnStateChangedHandler;
-		public void OnStateChanged (global::Com.Velvivel.Lib.Rfid.VelviVel p0, global::Com.Velvivel.Lib.Device.Type.ConnectionState p1)
+		public void OnStateChanged (global::Com.Velvivel.Lib.VelviVel p0, global::Com.Velvivel.Lib.Device.Type.ConnectionState p1)
 		{
 			var __h = OnStateChangedHandler;
 			if (__h != null)

@@ -226,7 +226,7 @@ namespace Com.Velvivel.Lib.Rfid.Protocol.Tcpdebug {
 	[Register ("com/velvivel/lib/rfid/protocol/tcpdebug/IOnTcpReceived", "", "Com.Velvivel.Lib.Rfid.Protocol.Tcpdebug.IOnTcpReceivedInvoker")]
 	public interface IOnTcpReceived : IJavaObject, IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.protocol.tcpdebug']/interface[@name='IOnTcpReceived']/method[@name='OnReceivedTcpData' and count(parameter)=1 and parameter[1][@type='byte[]']]"
-		[Register ("OnReceivedTcpData", "([B)V", "GetOnReceivedTcpData_arrayBHandler:Com.Velvivel.Lib.Rfid.Protocol.Tcpdebug.IOnTcpReceivedInvoker, Mono.Android")]
+		[Register ("OnReceivedTcpData", "([B)V", "GetOnReceivedTcpData_arrayBHandler:Com.Velvivel.Lib.Rfid.Protocol.Tcpdebug.IOnTcpReceivedInvoker, LormeVio")]
 		unsafe void OnReceivedTcpData (byte[]? p0);
 	}
 

@@ -49,7 +49,7 @@ namespace Com.Velvivel.Lib.Rfid.R2000
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        protected override Type ThresholdType => _members.ManagedPeerType;
+        protected override global::System.Type ThresholdType => _members.ManagedPeerType;
 
         /// <summary>
         /// This constructor is used when the runtime wraps a Java object that already exists, such
@@ -65,7 +65,7 @@ namespace Com.Velvivel.Lib.Rfid.R2000
         /// starts with a zero handle so the Java object can be created below.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public R2000Api() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe R2000Api() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle may already be attached by this point, for example when the runtime
             // activates this peer for a Java object that already exists. In that case no second

@@ -20,51 +20,51 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// the Java field name, a dot, then the field's JNI type descriptor. It must match the Java
 		/// spelling exactly, whatever the C# property is called.
 		/// </summary>
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("Inventory")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState Inventory => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("Inventory.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("Kill")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState Kill => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("Kill.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("Lock")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState Lock => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("Lock.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("PermaLock")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState PermaLock => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("PermaLock.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("ReadMemory")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState ReadMemory => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("ReadMemory.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("ReadRFMSensor")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState ReadRFMSensor => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("ReadRFMSensor.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("StartBuzzer")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState StartBuzzer => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("StartBuzzer.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("StartDecode")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState StartDecode => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("StartDecode.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("StartVibrator")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState StartVibrator => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("StartVibrator.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("Stop")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState Stop => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("Stop.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("Unlock")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState Unlock => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("Unlock.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("WaitForResponse")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState WaitForResponse => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("WaitForResponse.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
@@ -72,7 +72,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// WriteMemory is the last constant with a property. A constant that exists only on the
 		/// Java side has no property here, but Values() still returns it.
 		/// </summary>
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("WriteMemory")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.ActionState WriteMemory => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.ActionState> (_members.StaticFields.GetObjectValue ("WriteMemory.Lcom/velvivel/lib/rfid/type/ActionState;").Handle, JniHandleOwnership.TransferLocalRef);
 
@@ -88,7 +88,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			// Hands the base type this class's member table, so inherited calls resolve against
 			// ActionState rather than java.lang.Enum.
@@ -101,14 +101,14 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		protected override IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
@@ -121,7 +121,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		internal ActionState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='ActionState']/method[@name='getCode' and count(parameter)=0]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		public unsafe int Code {
 			[Register ("getCode", "()I", "")]
 			get {
@@ -137,7 +137,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='ActionState']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("valueOf", "(I)Lcom/velvivel/lib/rfid/type/ActionState;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.ActionState ValueOf (int code)
 		{
@@ -159,7 +159,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='ActionState']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/velvivel/lib/rfid/type/ActionState;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.ActionState ValueOf (string? name)
 		{
@@ -183,7 +183,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='ActionState']/method[@name='values' and count(parameter)=0]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("values", "()[Lcom/velvivel/lib/rfid/type/ActionState;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.ActionState[] Values ()
 		{

@@ -16,11 +16,11 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// DynamicQ and FixedQ are read from the Java static fields on each access. The text after
 		/// the dot is the JNI descriptor of the field type and must match the Java class.
 		/// </summary>
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("DynamicQ")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.AlgorithmType DynamicQ => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.AlgorithmType> (_members.StaticFields.GetObjectValue ("DynamicQ.Lcom/velvivel/lib/rfid/type/AlgorithmType;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("FixedQ")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.AlgorithmType FixedQ => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.AlgorithmType> (_members.StaticFields.GetObjectValue ("FixedQ.Lcom/velvivel/lib/rfid/type/AlgorithmType;").Handle, JniHandleOwnership.TransferLocalRef);
 
@@ -39,21 +39,21 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		protected override IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
@@ -64,7 +64,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		internal AlgorithmType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='AlgorithmType']/method[@name='getValue' and count(parameter)=0]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		public unsafe int Value {
 			// This enum exposes its number through getValue rather than getCode, so the property
 			// is Value here. The Register name must stay getValue.
@@ -80,7 +80,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='AlgorithmType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("valueOf", "(I)Lcom/velvivel/lib/rfid/type/AlgorithmType;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.AlgorithmType ValueOf (int value)
 		{
@@ -97,7 +97,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='AlgorithmType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/velvivel/lib/rfid/type/AlgorithmType;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.AlgorithmType ValueOf (string? name)
 		{
@@ -116,7 +116,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='AlgorithmType']/method[@name='values' and count(parameter)=0]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("values", "()[Lcom/velvivel/lib/rfid/type/AlgorithmType;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.AlgorithmType[] Values ()
 		{

@@ -16,15 +16,15 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// Every level is fetched from its Java static field on each read. The key is the field
 		/// name plus the descriptor of its type, and it must match the Java class exactly.
 		/// </summary>
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("High")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.BuzzerState High => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.BuzzerState> (_members.StaticFields.GetObjectValue ("High.Lcom/velvivel/lib/rfid/type/BuzzerState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("Low")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.BuzzerState Low => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.BuzzerState> (_members.StaticFields.GetObjectValue ("Low.Lcom/velvivel/lib/rfid/type/BuzzerState;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("Off")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.BuzzerState Off => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.BuzzerState> (_members.StaticFields.GetObjectValue ("Off.Lcom/velvivel/lib/rfid/type/BuzzerState;").Handle, JniHandleOwnership.TransferLocalRef);
 
@@ -44,7 +44,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
 		}
@@ -55,14 +55,14 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		protected override IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
@@ -74,7 +74,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		internal BuzzerState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='BuzzerState']/method[@name='getCode' and count(parameter)=0]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		public unsafe int Code {
 			// Binds to getCode with descriptor ()I, meaning no arguments and an int result.
 			[Register ("getCode", "()I", "")]
@@ -90,7 +90,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='BuzzerState']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("valueOf", "(I)Lcom/velvivel/lib/rfid/type/BuzzerState;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.BuzzerState ValueOf (int code)
 		{
@@ -109,7 +109,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='BuzzerState']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/velvivel/lib/rfid/type/BuzzerState;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.BuzzerState ValueOf (string? name)
 		{
@@ -131,7 +131,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='BuzzerState']/method[@name='values' and count(parameter)=0]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("values", "()[Lcom/velvivel/lib/rfid/type/BuzzerState;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.BuzzerState[] Values ()
 		{

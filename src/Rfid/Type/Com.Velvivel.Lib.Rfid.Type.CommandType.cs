@@ -16,19 +16,19 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// Debug and DebugMode are separate Java fields with separate lookup keys. Each property
 		/// reads its own field from Java on every access.
 		/// </summary>
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("Debug")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.CommandType Debug => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.CommandType> (_members.StaticFields.GetObjectValue ("Debug.Lcom/velvivel/lib/rfid/type/CommandType;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("DebugMode")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.CommandType DebugMode => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.CommandType> (_members.StaticFields.GetObjectValue ("DebugMode.Lcom/velvivel/lib/rfid/type/CommandType;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("DefaultParameter")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.CommandType DefaultParameter => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.CommandType> (_members.StaticFields.GetObjectValue ("DefaultParameter.Lcom/velvivel/lib/rfid/type/CommandType;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("GetProperty")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.CommandType GetProperty => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.CommandType> (_members.StaticFields.GetObjectValue ("GetProperty.Lcom/velvivel/lib/rfid/type/CommandType;").Handle, JniHandleOwnership.TransferLocalRef);
 
@@ -36,11 +36,11 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// None is a real constant fetched from Java, not a null reference. A missing value and
 		/// None are different results for callers.
 		/// </summary>
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("None")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.CommandType None => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.CommandType> (_members.StaticFields.GetObjectValue ("None.Lcom/velvivel/lib/rfid/type/CommandType;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("Operation")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.CommandType Operation => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.CommandType> (_members.StaticFields.GetObjectValue ("Operation.Lcom/velvivel/lib/rfid/type/CommandType;").Handle, JniHandleOwnership.TransferLocalRef);
 
@@ -48,19 +48,19 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// The Java field is spelled SaveParemeter. The lookup string and the RegisterAttribute
 		/// name must keep that exact spelling, or the field is not found at run time.
 		/// </summary>
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("SaveParemeter")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.CommandType SaveParemeter => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.CommandType> (_members.StaticFields.GetObjectValue ("SaveParemeter.Lcom/velvivel/lib/rfid/type/CommandType;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("SetProperty")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.CommandType SetProperty => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.CommandType> (_members.StaticFields.GetObjectValue ("SetProperty.Lcom/velvivel/lib/rfid/type/CommandType;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("Sleep")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.CommandType Sleep => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.CommandType> (_members.StaticFields.GetObjectValue ("Sleep.Lcom/velvivel/lib/rfid/type/CommandType;").Handle, JniHandleOwnership.TransferLocalRef);
 
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Android.Runtime.RegisterAttribute("SleepWakeUp")]
 		public static global::Com.Velvivel.Lib.Rfid.Type.CommandType SleepWakeUp => global::Java.Lang.Object.GetObject<global::Com.Velvivel.Lib.Rfid.Type.CommandType> (_members.StaticFields.GetObjectValue ("SleepWakeUp.Lcom/velvivel/lib/rfid/type/CommandType;").Handle, JniHandleOwnership.TransferLocalRef);
 
@@ -80,7 +80,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
 		}
@@ -91,14 +91,14 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		/// </summary>
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		protected override IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[EditorBrowsable (EditorBrowsableState.Never)]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
@@ -110,7 +110,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		internal CommandType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='CommandType']/method[@name='getCode' and count(parameter)=0]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		public unsafe int Code {
 			[Register ("getCode", "()I", "")]
 			get {
@@ -125,7 +125,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='CommandType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("valueOf", "(I)Lcom/velvivel/lib/rfid/type/CommandType;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.CommandType ValueOf (int code)
 		{
@@ -148,7 +148,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='CommandType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/velvivel/lib/rfid/type/CommandType;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.CommandType ValueOf (string? name)
 		{
@@ -172,7 +172,7 @@ namespace Com.Velvivel.Lib.Rfid.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='CommandType']/method[@name='values' and count(parameter)=0]"
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute", Url="https://learn.microsoft.com/en-us/dotnet/fundamentals/package-validation/diagnostic-ids#CA1416")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Security", "CA1416:Validate platform compatibility", Justification = "This type is annotated with UnsupportedOSPlatformAttribute")]
 		[Register ("values", "()[Lcom/velvivel/lib/rfid/type/CommandType;", "")]
 		unsafe public static global::Com.Velvivel.Lib.Rfid.Type.CommandType[] Values ()
 		{

@@ -124,7 +124,7 @@ namespace Com.Velvivel.Lib.Rfid.Type
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='RFMSensorState']/method[@name='getCode' and count(parameter)=0]"
-		public int Code {
+		public unsafe int Code {
 			[Register ("getCode", "()I", "")]
 			get {
 				const string __id = "getCode.()I";

@@ -141,7 +141,7 @@ namespace Com.Velvivel.Lib.Rfid.Type
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velvivel.lib.rfid.type']/class[@name='SubCommandType']/method[@name='getCommand' and count(parameter)=0]"
-		public char Command {
+		public unsafe char Command {
 			[Register ("getCommand", "()C", "")]
 			get {
 				const string __id = "getCommand.()C";

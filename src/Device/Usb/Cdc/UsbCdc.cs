@@ -133,7 +133,7 @@ namespace Com.Velvivel.Lib.Device.Usb.Cdc {
 			return __this.IsOpened;
 		}
 
-		public virtual bool IsOpened {
+		public virtual unsafe bool IsOpened {
 			[Register ("isOpened", "()Z", "GetIsOpenedHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isOpened.()Z", this, null);
@@ -154,7 +154,7 @@ namespace Com.Velvivel.Lib.Device.Usb.Cdc {
 			return JNIEnv.NewString (__this.Name);
 		}
 
-		public virtual string Name {
+		public virtual unsafe string Name {
 			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
 			get {
 				var reference = _members.InstanceMethods.InvokeVirtualObjectMethod ("getName.()Ljava/lang/String;", this, null);
@@ -176,7 +176,7 @@ namespace Com.Velvivel.Lib.Device.Usb.Cdc {
 			return JNIEnv.ToLocalJniHandle (__this.UsbSerialPort);
 		}
 
-		public virtual Com.Velvivel.Lib.Device.Usb.Usbserial.Driver.IUsbSerialPort UsbSerialPort {
+		public virtual unsafe Com.Velvivel.Lib.Device.Usb.Usbserial.Driver.IUsbSerialPort UsbSerialPort {
 			[Register ("getUsbSerialPort", "()Lcom/velvivel/lib/device/usb/usbserial/driver/UsbSerialPort;", "GetGetUsbSerialPortHandler")]
 			get {
 				var reference = _members.InstanceMethods.InvokeVirtualObjectMethod ("getUsbSerialPort.()Lcom/velvivel/lib/device/usb/usbserial/driver/UsbSerialPort;", this, null);
@@ -198,7 +198,7 @@ namespace Com.Velvivel.Lib.Device.Usb.Cdc {
 		}
 
 		[Register ("abort", "()V", "GetAbortHandler")]
-		public virtual void Abort ()
+		public virtual unsafe void Abort ()
 		{
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("abort.()V", this, null);
 		}
@@ -217,7 +217,7 @@ namespace Com.Velvivel.Lib.Device.Usb.Cdc {
 		}
 
 		[Register ("close", "()V", "GetCloseHandler")]
-		public virtual void Close ()
+		public virtual unsafe void Close ()
 		{
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("close.()V", this, null);
 		}
@@ -236,7 +236,7 @@ namespace Com.Velvivel.Lib.Device.Usb.Cdc {
 		}
 
 		[Register ("destroy", "()V", "GetDestroyHandler")]
-		public virtual void Destroy ()
+		public virtual unsafe void Destroy ()
 		{
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("destroy.()V", this, null);
 		}
@@ -255,7 +255,7 @@ namespace Com.Velvivel.Lib.Device.Usb.Cdc {
 		}
 
 		[Register ("flush", "()V", "GetFlushHandler")]
-		public virtual void Flush ()
+		public virtual unsafe void Flush ()
 		{
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("flush.()V", this, null);
 		}
@@ -348,7 +348,7 @@ namespace Com.Velvivel.Lib.Device.Usb.Cdc {
 		}
 
 		[Register ("reopen", "()Z", "GetReopenHandler")]
-		public virtual bool Reopen ()
+		public virtual unsafe bool Reopen ()
 		{
 			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("reopen.()Z", this, null);
 		}

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Velvivel.Lib.Rfid.Protocol.Event {
 	[global::Android.Runtime.RegisterAttribute ("com/velvivel/lib/rfid/protocol/event/ProtocolRfidEventListener", DoNotGenerateAcw=true)]
