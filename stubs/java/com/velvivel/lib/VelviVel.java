@@ -115,6 +115,9 @@ public class VelviVel {
             return;
         }
         disconnectDevice();
+        if (device.isConnected()) {
+            device.disconnect(); // a connection made elsewhere: start over
+        }
         DeviceEvents events = new DeviceEvents(device);
         mDeviceEvents = events;
         device.addConnectionStateListener(events);
@@ -535,9 +538,8 @@ public class VelviVel {
                 ModuleEvents events = new ModuleEvents();
                 mOwn = new ModuleVelviVel(mDevice, events);
                 events.mOwner = mOwn;
-                mModule = mOwn;
-                mOwn.startModule();
                 mOwn.setInitComplete();
+                mModule = mOwn;
             } else if (state == ConnectionState.Disconnected && mOwn != null) {
                 if (mModule == mOwn) {
                     mModule = null;
@@ -547,6 +549,9 @@ public class VelviVel {
             }
             mState = state;
             mEvents.raiseStateChanged(VelviVel.this, state);
+            if (state == ConnectionState.Connected && mOwn != null) {
+                mOwn.startModule(); // after Connected, so the reader's key presses follow it
+            }
             synchronized (this) {
                 if (state != ConnectionState.Connecting) {
                     mFinal = state;

@@ -8,6 +8,8 @@
 //   battery 87  firmware 1.0.3  rfmodule R2000-2.1  revision B  serial L251G-000123  module1d 3  module2d 5
 //                                            (these "key value" pairs may share a line)
 //   power 50 300                             (power gain range min max; default 50 300; default power = max)
+//   band Europe                              (the reader's default region, a GlobalBandType name; default Korea;
+//                                            the binding has no band setter, so a world sets it)
 //   tag epc=3000E20011112222 rssi=-48.5 phase=30 freq=917.3 tid=E2801100... user=00001111
 //       reserved=0000000012345678 kill=00000000 access=12345678 sensor=.. calib=.. temp=..
 //       (banks in hex words; reserved = kill password (2 words) + access password (2 words); kill=/access=
@@ -20,10 +22,10 @@
 //
 // Public members for the other stand-in classes (also in /work/notes/device-api.md):
 //   Device(), Device(String path); world fields readerPresent, battery, firmware, rfModule, revision, serial,
-//   powerMin, powerMax, tags (Device.Tag), barcodes (Device.Barcode), module1d, module2d, keys (Device.Key),
+//   powerMin, powerMax, band, tags (Device.Tag), barcodes (Device.Barcode), module1d, module2d, keys (Device.Key),
 //   usbDevices (Device.Usb); stored parameters params / saved / defaults() (Device.Params); getState(),
 //   isConnected(), connect(), disconnect(), add/removeConnectionStateListener, field(), transceive(byte[]),
-//   static bandFrequencies(GlobalBandType) (kHz per LBT slot).
+//   static bandFrequencies(GlobalBandType) (kHz per LBT slot), static allSlots(band), static hexWords(hex).
 // Tag banks: index RESERVED=0, EPC=1, TID=2, USER=3, 16-bit words. EPC bank is Gen2: word 0 CRC-16, word 1 PC
 // (EPC word count in bits 15..11), then the EPC. Tag.lockBits: 10-bit Gen2 lock field, pairs (high bit =
 // locked, low bit = perma): bits 9-8 kill password, 7-6 access password, 5-4 EPC, 3-2 TID, 1-0 USER.
@@ -181,6 +183,7 @@ public class Device {
     public String serial = "L251G-000000";
     public int powerMin = 50;
     public int powerMax = 300;
+    public GlobalBandType band = GlobalBandType.Korea;
     public int module1d = 0;
     public int module2d = 0;
     public final List<Tag> tags = new ArrayList<>();
@@ -216,6 +219,7 @@ public class Device {
     public Params defaults() {
         Params p = new Params();
         p.power = powerMax;
+        p.band = band;
         p.lbt = allSlots(p.band);
         return p;
     }
@@ -329,6 +333,7 @@ public class Device {
         try {
             switch (w[0]) {
                 case "reader": readerPresent = !(w.length > 1 && w[1].equals("absent")); break;
+                case "band": band = GlobalBandType.valueOf(w[1]); break;
                 case "power": powerMin = Integer.parseInt(w[1]); powerMax = Integer.parseInt(w[2]); break;
                 case "tag": tags.add(parseTag(w)); break;
                 case "barcode": {

@@ -30,6 +30,9 @@
 //   getBarcodeState(): 0 RFID mode, 1 barcode mode, 2 bypass. Byte forms of the barcode parameters use
 //   ParamHelper's layout: setBarcodeParam(bytes) stores the values, getBarcodeParam(bytes) answers the names
 //   asked for with stored values (the request's own value when never set); setBarcodeParam() clears them.
+// - Status values (battery, versions, serial) come from the Device while connected, else 0 / "";
+//   getRfidModuleType() is 1 for an R2000 module; isDoActionSync() is true while an action runs;
+//   startModule() sends the world's key presses through onRemoteKeyChanged.
 package com.velvivel.lib.rfid;
 
 import com.velvivel.lib.barcode.BarcodeType;
@@ -280,8 +283,7 @@ public class ModuleVelviVel {
     }
 
     public ResultCode lock(int action, int mask) {
-        boolean unlock = (action & mask & 0x2AA) == 0 && (action & mask & 0x155) == 0;
-        ActionState a = unlock ? ActionState.Unlock : ActionState.Lock;
+        ActionState a = (action & mask) == 0 ? ActionState.Unlock : ActionState.Lock;
         return begin(a, () -> lockTag(a, action, mask));
     }
 
@@ -712,16 +714,6 @@ public class ModuleVelviVel {
 
     public GlobalBandType getGlobalBand() {
         return dev.params.band;
-    }
-
-    // Not a binding member of the module (VelviVel has setGlobalBand); a new band enables all its LBT slots.
-    public void setGlobalBand(GlobalBandType v) {
-        if (v != null) {
-            synchronized (dev) {
-                dev.params.band = v;
-                dev.params.lbt = Device.allSlots(v);
-            }
-        }
     }
 
     public long getLBT() {
