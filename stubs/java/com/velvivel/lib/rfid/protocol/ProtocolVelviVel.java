@@ -91,6 +91,7 @@ public class ProtocolVelviVel {
     private final Object mSendLock = new Object();
     private final LinkedBlockingQueue<byte[]> mRx = new LinkedBlockingQueue<>();
     private Thread mRxThread;
+    private boolean mStopped;
     private volatile long mLastActivity = System.currentTimeMillis();
     private Timer mInventoryTimer;
     private static final Timer TIMER = new Timer("velvivel-protocol-timer", true);
@@ -331,14 +332,18 @@ public class ProtocolVelviVel {
 
     // ---- receive thread ----
 
+    // Starts delivering received frames to the listener (the first request starts it too, unless stop() was called).
     public synchronized void start() {
+        mStopped = false;
         if (mRxThread != null && mRxThread.isAlive()) return;
         mRxThread = new Thread(this::receiveLoop, "velvivel-protocol");
         mRxThread.setDaemon(true);
         mRxThread.start();
     }
 
+    // Stops delivery; frames received meanwhile wait in the receive queue (ProtocolL251G.getData hands them over).
     public synchronized void stop() {
+        mStopped = true;
         stopInventoryTimer();
         Thread t = mRxThread;
         mRxThread = null;
@@ -346,7 +351,7 @@ public class ProtocolVelviVel {
     }
 
     private synchronized void ensureStarted() {
-        if (mRxThread == null || !mRxThread.isAlive()) start();
+        if (!mStopped && (mRxThread == null || !mRxThread.isAlive())) start();
     }
 
     private void receiveLoop() {
