@@ -472,7 +472,8 @@ namespace Android.Runtime {
 						if (reg == null || reg.Name != name || reg.Signature != sig || string.IsNullOrEmpty (reg.Connector))
 							continue;
 						var parts = reg.Connector!.Split (':', 2);
-						var owner = parts.Length > 1 ? Type.GetType (parts [1], true)! : iface;
+						// Connectors name nested types with '/', as generated bindings do; reflection wants '+'.
+						var owner = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true)! : iface;
 						var getter = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 							?? throw new MissingMethodException (owner.FullName, parts [0]);
 						var del = (Delegate) getter.Invoke (null, null)!;
@@ -631,8 +632,10 @@ namespace Android.Runtime {
 				return wanted;
 			var invoker = wanted.Assembly.GetType (wanted.FullName + "Invoker");
 			var reg = wanted.GetCustomAttribute<RegisterAttribute> (false);
-			if (reg?.Connector is { Length: > 0 } named)
+			if (reg?.Connector is { Length: > 0 } named) {
+				named = named.Replace ('/', '+');
 				invoker = wanted.Assembly.GetType (named) ?? Type.GetType (named) ?? invoker;
+			}
 			if (invoker == null && wanted == typeof (global::Java.Lang.Object))
 				invoker = wanted;
 			return invoker ?? throw new InvalidCastException ("no bound type for Java class of " + wanted.FullName);
