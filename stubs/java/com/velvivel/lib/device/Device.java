@@ -20,8 +20,8 @@
 //   usb 1234 5678 L251G-CDC                  (attached USB device: vendor id, product id (hex), name)
 // Unknown lines are ignored.
 //
-// Public members for the other stand-in classes (also in /work/notes/device-api.md):
-//   Device(), Device(String path); world fields readerPresent, battery, firmware, rfModule, revision, serial,
+// Public members for the other stand-in classes:
+//   Device(); world fields readerPresent, battery, firmware, rfModule, revision, serial,
 //   powerMin, powerMax, band, tags (Device.Tag), barcodes (Device.Barcode), module1d, module2d, keys (Device.Key),
 //   usbDevices (Device.Usb); stored parameters params / saved / defaults() (Device.Params); getState(),
 //   isConnected(), connect(), disconnect(), add/removeConnectionStateListener, field(), transceive(byte[]),
@@ -202,7 +202,7 @@ public class Device {
         this(System.getenv("VELVIVEL_DEVICE"));
     }
 
-    public Device(String path) {
+    private Device(String path) {
         if (path != null && !path.isEmpty()) {
             try {
                 for (String line : Files.readAllLines(Path.of(path), StandardCharsets.UTF_8)) {

@@ -1,6 +1,6 @@
 // Stand-in for LormeVio's tests: com.velvivel.lib.rfid.params.SelectMaskEpcParam of the reader SDK, written from the binding's callers; not the maker's code.
 // An EPC mask as VelviVel.addEpcMask(offset, length, mask) takes it: bit offset into the EPC, length in bits,
-// mask as hex text. Members as /work/notes/types-api.md lists them.
+// mask as hex text.
 package com.velvivel.lib.rfid.params;
 
 public class SelectMaskEpcParam {
