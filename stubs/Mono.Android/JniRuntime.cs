@@ -233,9 +233,7 @@ namespace Android.Runtime {
 		internal static void CallNonvirtualVoid (IntPtr o, IntPtr cls, IntPtr m, void* a) { ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, void*, void>) Fn (CallNonvirtualVoidMethodASlot)) (Env, o, cls, m, a); Check (); }
 
 		internal static IntPtr CallStaticObject (IntPtr c, IntPtr m, void* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void*, IntPtr>) Fn (116)) (Env, c, m, a); Check (); return r; }
-		internal static bool CallStaticBoolean (IntPtr c, IntPtr m, void* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void*, byte>) Fn (119)) (Env, c, m, a); Check (); return r != 0; }
 		internal static int CallStaticInt (IntPtr c, IntPtr m, void* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void*, int>) Fn (131)) (Env, c, m, a); Check (); return r; }
-		internal static long CallStaticLong (IntPtr c, IntPtr m, void* a) { var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void*, long>) Fn (134)) (Env, c, m, a); Check (); return r; }
 		internal static void CallStaticVoid (IntPtr c, IntPtr m, void* a) { ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void*, void>) Fn (143)) (Env, c, m, a); Check (); }
 
 		// ---- fields (8 bytes of the jvalue hold any field type) ----
